@@ -15,8 +15,7 @@ public class ForwardThruster : MonoBehaviour {
 	public void FixedUpdate() {
 		// Checks total speed in any direction, so pushing stops at or above maxSpeed.
 		if(rigidbody.velocity.magnitude < maxSpeed) {
-			rigidbody.AddForce((transform.rotation * Vector3.forward));
-			rigidbody.AddForce((transform.rotation * Vector3.right));
+			rigidbody.AddForce((transform.rotation * Vector3.forward) * force);
 		}
 	}
 }
