@@ -1,4 +1,4 @@
-// Plays the Unity engine's part: makes each script and calls it as the engine would.
+// Plays the Unity engine's part: calls each script as the engine would.
 using UnityEngine;
 
 var ship = new ForwardThruster();
